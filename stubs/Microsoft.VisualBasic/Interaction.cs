@@ -7,15 +7,12 @@ namespace Microsoft.VisualBasic
 {
     public enum MsgBoxStyle
     {
-        OkOnly = 0,
         YesNo = 4
     }
 
     public enum MsgBoxResult
     {
-        Ok = 1,
-        Yes = 6,
-        No = 7
+        Yes = 6
     }
 
     public static class Interaction
