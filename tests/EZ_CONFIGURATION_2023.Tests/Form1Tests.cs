@@ -162,6 +162,11 @@ namespace EZ_CONFIGURATION_2023.Tests
             Assert.Equal(Time + " N", Window.RichTextBox1.Text);
             Window.CheckBox2.Checked = false;
             Assert.Equal(Time, Window.RichTextBox1.Text);
+            Window.CheckBox1.Checked = true;
+            Window.RadioButton12.Checked = true;
+            Time = Window.RichTextBox1.Text;
+            Window.CheckBox1.Checked = false;
+            Assert.Equal(Time, Window.RichTextBox1.Text);
         }
 
         [Fact]

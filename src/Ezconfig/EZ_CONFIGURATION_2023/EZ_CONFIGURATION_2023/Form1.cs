@@ -75,7 +75,12 @@ namespace EZ_CONFIGURATION_2023
                                 TextBox2.Text = ">>LOW<<";
                                 Button1.Enabled = false;
                             }
-                            else if (drive.AvailableFreeSpace <= 1024 * 1024 * 4)
+                            else
+                            {
+                                double freeSpace = drive.AvailableFreeSpace / 1024d / 1024d;
+                                TextBox2.Text = Strings.FormatNumber(freeSpace, 2) + " MB";
+                            }
+                            if (drive.AvailableFreeSpace <= 1024 * 1024 * 4)
                             {
                                 double freeSpace = drive.AvailableFreeSpace / 1024d / 1024d;
                                 TextBox2.Text = Strings.FormatNumber(freeSpace, 2) + " MB";
@@ -133,7 +138,7 @@ namespace EZ_CONFIGURATION_2023
                 CheckBox2.Checked = false;
                 RichTextBox1.Text += " Y";
             }
-            else
+            else if (RichTextBox1.Text.EndsWith(" Y"))
             {
                 RichTextBox1.Text = RichTextBox1.Text.Substring(0, RichTextBox1.Text.Length - 2);
             }
@@ -146,7 +151,7 @@ namespace EZ_CONFIGURATION_2023
                 CheckBox1.Checked = false;
                 RichTextBox1.Text += " N";
             }
-            else
+            else if (RichTextBox1.Text.EndsWith(" N"))
             {
                 RichTextBox1.Text = RichTextBox1.Text.Substring(0, RichTextBox1.Text.Length - 2);
             }
