@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using System.Windows.Forms;
 using System.Drawing;
 using System.IO;
@@ -38,10 +37,9 @@ namespace EZ_CONFIGURATION_2023
             if (m.Msg == WM_DEVICECHANGE)
             {
                 var dwParam = m.WParam;
-                if (dwParam == (IntPtr)(int)WM_DEVICECHANGE_WPPARAMS.DBT_DEVICEARRIVAL)
+                if (dwParam == (IntPtr)WM_DEVICECHANGE_WPPARAMS.DBT_DEVICEARRIVAL)
                 {
-                    var driveInfo = DriveInfo.GetDrives();
-                    foreach (var drive in driveInfo)
+                    foreach (var drive in DriveInfo.GetDrives())
                     {
                         if (drive.IsReady & drive.DriveType == DriveType.Removable)
                         {
@@ -70,7 +68,6 @@ namespace EZ_CONFIGURATION_2023
                             }
                             else if (drive.AvailableFreeSpace <= 1024 * 1024 * 40)
                             {
-                                double freeSpace = drive.AvailableFreeSpace / 1024d / 1024d;
                                 TextBox2.BackColor = Color.Red;
                                 TextBox2.Text = ">>LOW<<";
                                 Button1.Enabled = false;
@@ -91,7 +88,7 @@ namespace EZ_CONFIGURATION_2023
                         }
                     }
                 }
-                else if (dwParam == (IntPtr)(int)WM_DEVICECHANGE_WPPARAMS.DBT_DEVICEREMOVECOMPLETE)
+                else if (dwParam == (IntPtr)WM_DEVICECHANGE_WPPARAMS.DBT_DEVICEREMOVECOMPLETE)
                 {
                     Button1.Enabled = false;
                     Button2.Enabled = false;
@@ -109,8 +106,7 @@ namespace EZ_CONFIGURATION_2023
 
         private void SDcard()
         {
-            var driveInfo = DriveInfo.GetDrives();
-            foreach (var drive in driveInfo)
+            foreach (var drive in DriveInfo.GetDrives())
             {
                 if (drive.IsReady & drive.DriveType == DriveType.Removable)
                 {
@@ -263,8 +259,7 @@ namespace EZ_CONFIGURATION_2023
 
         private void Panel2_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
         {
-            var driveInfo = DriveInfo.GetDrives();
-            foreach (var drive in driveInfo)
+            foreach (var drive in DriveInfo.GetDrives())
             {
                 if (drive.IsReady & drive.DriveType == DriveType.Removable)
                 {
@@ -348,8 +343,7 @@ namespace EZ_CONFIGURATION_2023
 
         private void Button2_Click(object sender, System.EventArgs e)
         {
-            var driveInfo = DriveInfo.GetDrives();
-            foreach (var drive in driveInfo)
+            foreach (var drive in DriveInfo.GetDrives())
             {
                 if (drive.IsReady & drive.DriveType == DriveType.Removable)
                     TextBox3.Text = drive.Name;
@@ -386,8 +380,7 @@ namespace EZ_CONFIGURATION_2023
 
         private void Load1()
         {
-            var driveInfo = DriveInfo.GetDrives();
-            foreach (var drive in driveInfo)
+            foreach (var drive in DriveInfo.GetDrives())
             {
                 if (drive.IsReady & drive.DriveType == DriveType.Removable)
                     TextBox3.Text = drive.Name;
@@ -422,8 +415,7 @@ namespace EZ_CONFIGURATION_2023
 
         private void Load2()
         {
-            var driveInfo = DriveInfo.GetDrives();
-            foreach (var drive in driveInfo)
+            foreach (var drive in DriveInfo.GetDrives())
             {
                 if (drive.IsReady & drive.DriveType == DriveType.Removable)
                     TextBox3.Text = drive.Name;
@@ -462,8 +454,7 @@ namespace EZ_CONFIGURATION_2023
 
         private void Load3()
         {
-            var driveInfo = DriveInfo.GetDrives();
-            foreach (var drive in driveInfo)
+            foreach (var drive in DriveInfo.GetDrives())
             {
                 if (drive.IsReady & drive.DriveType == DriveType.Removable)
                     TextBox3.Text = drive.Name;
@@ -498,8 +489,7 @@ namespace EZ_CONFIGURATION_2023
 
         private void Load4()
         {
-            var driveInfo = DriveInfo.GetDrives();
-            foreach (var drive in driveInfo)
+            foreach (var drive in DriveInfo.GetDrives())
             {
                 if (drive.IsReady & drive.DriveType == DriveType.Removable)
                     TextBox3.Text = drive.Name;
@@ -534,8 +524,7 @@ namespace EZ_CONFIGURATION_2023
 
         private void Load5()
         {
-            var driveInfo = DriveInfo.GetDrives();
-            foreach (var drive in driveInfo)
+            foreach (var drive in DriveInfo.GetDrives())
             {
                 if (drive.IsReady & drive.DriveType == DriveType.Removable)
                     TextBox3.Text = drive.Name;
