@@ -1117,7 +1117,7 @@ namespace EZ_CONFIGURATION_2023
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler handler = Button3_Click_1;
+                EventHandler handler = Button3_Click;
                 if (_Button3 is not null)
                 {
                     _Button3.Click -= handler;

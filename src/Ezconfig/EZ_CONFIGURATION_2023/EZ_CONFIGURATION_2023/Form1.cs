@@ -555,7 +555,7 @@ namespace EZ_CONFIGURATION_2023
             Button1.Enabled = true;
         }
 
-        private void Button3_Click_1(object sender, System.EventArgs e)
+        private void Button3_Click(object sender, System.EventArgs e)
         {
             My.MyProject.Forms.Help.Show();
         }
